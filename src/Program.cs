@@ -1,0 +1,8 @@
+namespace ScreenSaver2 {
+    internal static class Program {
+        [System.STAThread]
+        private static void Main() {
+            System.Windows.Forms.Application.Run(new ScreenSaverForm());
+        }
+    }
+}
